@@ -24,7 +24,7 @@ namespace PiCHARTLib
         lsRaffRegression = 11,
         lsErrorChannel = 12,
         lsFreehand = 13
-    };
+    }
     [Guid("F24289D5-3AD6-436D-9355-92EF8CCE00D1")]
     public enum SymbolType
     {
